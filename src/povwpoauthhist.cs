@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.Ec.ILBOSrv;
-using Ramco.Ef.SecurityService;
 using Ramco.VW.RT.State;
 using Plf.Ramco.WebCallout.Interface;
 
