@@ -396,16 +396,16 @@ namespace povwpo_.Tests
             HttpContext.Current = ContextWithSession(manager);
             try
             {
-                FillMessageObject(loaded, screen + " : PerformTask", "ILBO0006", "service failed");
+                FillMessageObject(loaded, screen + " : PerformTask", "ILBO0009", "service failed");
             }
             finally
             {
                 HttpContext.Current = null;
             }
-            FillMessageObject(loaded, screen + " : PerformTask", "ILBO0006", "no context");
+            FillMessageObject(loaded, screen + " : PerformTask", "ILBO0009", "no context");
 
             var entry = Assert.Single(manager.Messages.Entries);
-            Assert.Equal(new[] { "ILBO0006", "service failed", screen + " : PerformTask", "", "5" }, entry);
+            Assert.Equal(new[] { "ILBO0009", "service failed", screen + " : PerformTask", "", "5" }, entry);
         }
 
         [Theory, MemberData(nameof(Screens))]
