@@ -27,8 +27,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -48,8 +47,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -98,8 +96,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oGV = null;
-                return oGV;
+                return null;
             }
             catch (Exception exx)
             {
@@ -119,8 +116,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -136,8 +132,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -236,8 +231,7 @@ namespace povwpo_
         {
             try
             {
-                String strURL = "";
-                return strURL;
+                return "";
 
             }
             catch (Exception exx)
@@ -273,9 +267,8 @@ namespace povwpo_
 
             try
             {
-                // The local's name has no bearing on the result; any name is answered with true.
-                Object ZPositionVW = true;
-                return ZPositionVW;
+                // Any context name is answered with true.
+                return true;
             }
             catch (Exception exx)
             {
@@ -298,8 +291,7 @@ namespace povwpo_
             {
                 // true lets construction continue; every Constructor_* stage returns it
                 // unconditionally.
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -312,8 +304,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -326,8 +317,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -340,8 +330,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -354,8 +343,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -368,8 +356,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -382,8 +369,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -396,8 +382,7 @@ namespace povwpo_
         {
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -684,8 +669,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -699,8 +683,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -714,8 +697,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -729,8 +711,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx)
             {
@@ -747,8 +728,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -761,8 +741,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                return oControl;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -779,8 +758,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -793,8 +771,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -806,8 +783,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -820,8 +796,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx)
             {
@@ -834,8 +809,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -848,8 +822,7 @@ namespace povwpo_
         {
             try
             {
-                String sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception exx1)
             {
@@ -866,8 +839,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -880,8 +852,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -894,8 +865,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -908,8 +878,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -925,8 +894,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -939,8 +907,7 @@ namespace povwpo_
         {
             try
             {
-                Int64 nInstanceCount = 1;
-                return nInstanceCount;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1035,9 +1002,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oGV = null;
-
-                return oGV;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1051,9 +1016,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oGV = null;
-
-                return oGV;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1077,9 +1040,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1096,9 +1057,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1119,9 +1078,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1136,9 +1093,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1157,9 +1112,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1174,9 +1127,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1196,9 +1147,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1213,9 +1162,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1235,9 +1182,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1254,9 +1199,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1275,8 +1218,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1291,8 +1233,7 @@ namespace povwpo_
             sTargetURL = "";
             try
             {
-                bool bRet = true;
-                return bRet;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1722,8 +1663,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1737,8 +1677,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1752,8 +1691,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1766,8 +1704,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1783,8 +1720,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1797,8 +1733,7 @@ namespace povwpo_
         {
             try
             {
-                Object sValue = null;
-                return sValue;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2008,8 +1943,7 @@ namespace povwpo_
         {
             try
             {
-                String strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2022,8 +1956,7 @@ namespace povwpo_
         {
             try
             {
-                String strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2036,8 +1969,7 @@ namespace povwpo_
         {
             try
             {
-                String strURL = "";
-                return strURL;
+                return "";
             }
             catch (Exception exx)
             {

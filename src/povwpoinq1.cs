@@ -30,8 +30,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -49,8 +48,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -97,8 +95,7 @@ namespace povwpo_
 		{            
 			try                    
 			{      
-				IGlobalVariable ObjGlobVariables = null;
-				return ObjGlobVariables;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -135,8 +132,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -699,9 +695,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -713,9 +707,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -728,8 +720,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -742,8 +733,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -755,8 +745,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -769,8 +758,7 @@ namespace povwpo_
 		{             
 			try                    
 			{      
-				IControl ctrl = null;
-				return ctrl;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -791,9 +779,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -806,9 +792,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -821,8 +805,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -835,8 +818,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -850,8 +832,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -864,8 +845,7 @@ namespace povwpo_
 		{      
 			try                    
 			{      
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch (System.Exception exUser) 
 			{
@@ -888,8 +868,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -903,8 +882,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -920,8 +898,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -935,8 +912,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -951,8 +927,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -966,8 +941,7 @@ namespace povwpo_
 			try                    
 			{      
 
-				long nValue = 1;
-				return nValue;
+				return 1;
 			}
 			catch (System.Exception exUser) 
 			{ 
@@ -1071,8 +1045,7 @@ namespace povwpo_
 		{            
 			try                    
 			{      
-				IGlobalVariable ObjGlobVariables = null;
-				return ObjGlobVariables;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{
@@ -1085,8 +1058,7 @@ namespace povwpo_
 		{            
 			try                    
 			{      
-				IGlobalVariable ObjGlobVariables = null;
-				return ObjGlobVariables;
+				return null;
 			}
 			catch (System.Exception exUser) 
 			{

@@ -32,9 +32,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-                
-                return oControl; 
+                return null; 
             }
 
             catch (Exception x)
@@ -61,9 +59,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-                
-                return sRvalue; 
+                return ""; 
             }
 
             catch (Exception x)
@@ -85,9 +81,7 @@ namespace povwpo_
             try
             {
                 // One means a single instance.
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -212,9 +206,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oVariable = null;
-
-                return oVariable;
+                return null;
             }
 
             catch (Exception x)
@@ -272,8 +264,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = true;
-                return oContextValue;
+                return true;
             }
 
             catch (Exception x)
@@ -343,8 +334,7 @@ namespace povwpo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
 
             catch (Exception x)
@@ -793,9 +783,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -809,9 +797,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -829,9 +815,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -846,9 +830,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -866,9 +848,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -883,9 +863,7 @@ namespace povwpo_
         {
             try
             {
-                IControl oControl = null;
-
-                return oControl;
+                return null;
             }
 
             catch (Exception x)
@@ -903,9 +881,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -919,9 +895,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -938,9 +912,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -954,9 +926,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -973,9 +943,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -989,9 +957,7 @@ namespace povwpo_
         {
             try
             {
-                string sRvalue = "";
-
-                return sRvalue;
+                return "";
             }
 
             catch (Exception x)
@@ -1011,9 +977,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1027,9 +991,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1046,9 +1008,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1062,9 +1022,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1081,9 +1039,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1097,9 +1053,7 @@ namespace povwpo_
         {
             try
             {
-                long nInstance = 1;
-
-                return nInstance;
+                return 1;
             }
 
             catch (Exception x)
@@ -1206,9 +1160,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oVariable = null;
-
-                return oVariable;
+                return null;
             }
 
             catch (Exception x)
@@ -1223,9 +1175,7 @@ namespace povwpo_
         {
             try
             {
-                IGlobalVariable oVariable = null;
-
-                return oVariable;
+                return null;
             }
 
             catch (Exception x)
@@ -1980,8 +1930,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -1995,8 +1944,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -2012,8 +1960,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -2027,8 +1974,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -2044,8 +1990,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -2059,8 +2004,7 @@ namespace povwpo_
         {
             try
             {
-                object oContextValue = null;
-                return oContextValue;
+                return null;
             }
 
             catch (Exception x)
@@ -2329,8 +2273,7 @@ namespace povwpo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
 
             catch (Exception x)
@@ -2347,8 +2290,7 @@ namespace povwpo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
 
             catch (Exception x)
@@ -2365,8 +2307,7 @@ namespace povwpo_
         {
             try
             {
-                string sURL = "";
-                return sURL;
+                return "";
             }
 
             catch (Exception x)

@@ -1888,13 +1888,9 @@ namespace povwpo_
         /************ Start of GetDisplayURL *************************/
         public string GetDisplayURL_Start(ref string sTabName)
         {
-            // The local is assigned inside the try block, so the empty string is the only value it
-            // can return.
-            string sDislpayURL;
             try
             {
-                sDislpayURL = "";
-                return sDislpayURL;
+                return "";
             }
             catch (Exception exx)
             {
