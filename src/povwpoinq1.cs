@@ -118,8 +118,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				throw new System.Exception(exUser.Message, exUser); 
 			}
 		}
@@ -1087,8 +1086,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				return false;
 			}
@@ -1110,8 +1108,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				return false;
 				
@@ -1134,8 +1131,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 		
 				
@@ -1154,8 +1150,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 		
 				
@@ -1182,8 +1177,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 			
 				
@@ -1204,8 +1198,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 			
 				
@@ -1227,8 +1220,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 			
 				
@@ -1246,8 +1238,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 			
 				
@@ -1268,8 +1259,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				
 				return false;
@@ -1290,8 +1280,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				
 				return false;
@@ -1323,8 +1312,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				
 				return false;
@@ -1344,8 +1332,7 @@ namespace povwpo_
 			}
 			catch (System.Exception exUser) 
 			{
-				string sMethodInfo = "povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")";
-				FillMessageObject(sMethodInfo, "ILBO0009", exUser.Message);
+				FillMessageObject("povwpoinq1 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exUser.Message);
 				
 				
 				return false;
