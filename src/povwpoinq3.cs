@@ -2144,7 +2144,7 @@ namespace povwpo_
                 // under the wrong code.
                 IM.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception xx)
+            catch (Exception)
             {
             }
         }
