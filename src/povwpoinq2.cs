@@ -2390,9 +2390,9 @@ namespace povwpo_
             {
                 // Throws if there is no current HTTP context or session, or if the entry is not an
                 // ISessionManager. The empty catch below absorbs this.
-                ISessionManager IOsessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage newMessageObject = IOsessionManager.GetMessageObject();
-                newMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage oMessageObject = oSessionManager.GetMessageObject();
+                oMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -2135,14 +2135,14 @@ namespace povwpo_
                 // The session entry is read under the fixed key "SessionManager" and cast straight
                 // to ISessionManager. If that key holds a different type, the cast throws, and the
                 // empty catch below absorbs the error.
-                ISessionManager IS = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 
-                IMessage IM = IS.GetMessageObject();
+                IMessage oMessageObject = oSessionManager.GetMessageObject();
 
                 // The first three arguments go in as error code, message text and method
                 // signature, in that order. Swapping sErrNumber and sMethod would file entries
                 // under the wrong code.
-                IM.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                oMessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
